@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+[assembly: global::Android.Runtime.ResourceDesignerAttribute("ZenraVia.Droid.Resource", IsApplication=true)]
+
 namespace ZenraVia.Droid
 {
 	

@@ -268,4 +268,44 @@ namespace ZenraVia.View
             Navigation.PushAsync(new ZenraviaSearchView());
         }
     }
+
+    public partial class MainCommentsView : ContentPage
+    {
+        public MainCommentsView()
+        {
+            InitializeComponent();
+        }
+    }
+
+    public partial class ComicsCommentsView : ContentPage
+    {
+        public ComicsCommentsView()
+        {
+            InitializeComponent();
+        }
+    }
+
+    public partial class ComicChaptersView : ContentPage
+    {
+        public ComicChaptersView()
+        {
+            InitializeComponent();
+        }
+    }
+
+    public partial class ZenraviaSearchView : ContentPage
+    {
+        public ZenraviaSearchView()
+        {
+            InitializeComponent();
+        }
+    }
+
+    public partial class DownloadsView : ContentPage
+    {
+        public DownloadsView()
+        {
+            InitializeComponent();
+        }
+    }
 }
