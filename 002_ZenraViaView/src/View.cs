@@ -65,9 +65,9 @@ namespace ZenraVia.View
     public partial class ZenraviaReaderCropView : ContentPage
     {
         /// <summary>
-        /// The counter records how many quarter turns have been applied. Taps 1 to 4 set the
-        /// rotation to 90, 180, 270 and 360 and raise the counter to 4. The next tap only resets it
-        /// to 0 without touching the rotation, so the tap after that sets 90 again.
+        /// The counter records how many quarter turns have been applied. Each tap turns the image a
+        /// further quarter turn: taps 1 to 4 set the rotation to 90, 180, 270 and 360, and tap 5
+        /// sets 90 again.
         /// </summary>
         private int _imageRotation = 0;
         /// <summary>
@@ -86,7 +86,7 @@ namespace ZenraVia.View
 
         private void OnRotationImageTapped(object sender, EventArgs e)
         {
-            switch (_imageRotation)
+            switch (_imageRotation % 4)
             {
                 case 0:
                     CropImage.Rotation = 90;
