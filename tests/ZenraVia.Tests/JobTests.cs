@@ -56,6 +56,28 @@ namespace ZenraVia.Tests
             Assert.Same(Resource.Styleable.View, XLabs.Forms.Resource.Styleable.View);
         }
 
+        // As aapt writes them: each array lists its attributes' ids in ascending order, and each
+        // index that UpdateIdValues gives an app attribute points at that attribute's id.
+        [Fact]
+        public void StyleableArraysHoldTheirAttributesIdsAtTheirIndexes()
+        {
+            var arrays = typeof(XLabs.Forms.Resource.Styleable).GetFields().Where(field => field.FieldType == typeof(int[])).ToList();
+            var allIndexes = typeof(XLabs.Forms.Resource.Styleable).GetFields().Where(field => field.FieldType == typeof(int)).ToList();
+            foreach (var array in arrays)
+            {
+                var ids = (int[])array.GetValue(null);
+                Assert.Equal(ids.OrderBy(id => id), ids);
+                var indexes = allIndexes.Where(field => field.Name.StartsWith(array.Name + "_")
+                    && !arrays.Any(other => other.Name.Length > array.Name.Length && field.Name.StartsWith(other.Name + "_")));
+                Assert.Equal(ids.Length, indexes.Count());
+                foreach (var index in indexes.Where(field => !field.Name.Substring(array.Name.Length + 1).StartsWith("android_")))
+                {
+                    var attribute = typeof(XLabs.Forms.Resource.Attribute).GetField(index.Name.Substring(array.Name.Length + 1));
+                    Assert.Equal(attribute.GetValue(null), ids[(int)index.GetValue(null)]);
+                }
+            }
+        }
+
         [Fact]
         public void SearchOpensTheSearchPageFromMainViewAndFromTheDescription()
         {
