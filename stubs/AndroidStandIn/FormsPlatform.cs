@@ -63,7 +63,6 @@ namespace Xamarin.Forms.Platform.Android
         protected void LoadApplication(Application application)
         {
             _application = application;
-            Application.Current = application;
             foreach (var page in application.Descendants().OfType<Page>())
                 page.IsPlatformEnabled = true;
             application.DescendantAdded += (sender, e) =>
