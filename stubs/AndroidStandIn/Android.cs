@@ -1,7 +1,8 @@
 /*
  * Stand-in for the parts of Mono.Android that the Droid head calls: an activity that the device
- * creates through OnCreate, its attribute and bundle, and the resource id manager that copies the
- * application's resource ids into the library resource classes.
+ * creates through OnCreate, its attribute (with the configuration changes it handles) and bundle,
+ * and the resource id manager that copies the application's resource ids into the library resource
+ * classes.
  */
 using System;
 using System.Reflection;
@@ -10,6 +11,17 @@ namespace Android.OS
 {
     public class Bundle
     {
+    }
+}
+
+namespace Android.Content.PM
+{
+    // The configuration changes that an activity handles itself, with Android's values.
+    [Flags]
+    public enum ConfigChanges
+    {
+        Orientation = 0x80,
+        ScreenSize = 0x400,
     }
 }
 
@@ -32,7 +44,9 @@ namespace Android.App
     public sealed class ActivityAttribute : Attribute
     {
         public string Label { get; set; }
+        public string Theme { get; set; }
         public bool MainLauncher { get; set; }
+        public Content.PM.ConfigChanges ConfigurationChanges { get; set; }
     }
 }
 
